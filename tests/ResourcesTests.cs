@@ -10,6 +10,15 @@ namespace Resources.Tests
     {
         [Theory]
         [InlineData(typeof(res_botones))]
+        [InlineData(typeof(res_mensajes))]
+        [InlineData(typeof(res_tituloPagina))]
+        [InlineData(typeof(res_etiquetas_doc))]
+        [InlineData(typeof(res_etiquetas_rep))]
+        [InlineData(typeof(res_nombreColumna))]
+        [InlineData(typeof(res_etiquetas_mobile))]
+        [InlineData(typeof(res_etiquetas_ort))]
+        [InlineData(typeof(res_etiquetas_mvc))]
+        [InlineData(typeof(res_etiquetas_lic))]
         public void EveryPropertyOfTheClassReturnsText(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
@@ -18,6 +27,26 @@ namespace Resources.Tests
             foreach (var property in properties)
             {
                 Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(res_mensajes), "alqSinTarifa", "El equipo {0} no tiene tarifa")]
+        [InlineData(typeof(res_tituloPagina), "forms_doc_opcionCondicion", "Opciones de condición")]
+        [InlineData(typeof(res_etiquetas_doc), "mostrarUltimosRepuestos", "\n      Últimos repuestos facturados")]
+        [InlineData(typeof(res_etiquetas_rep), "_1000", "de 1k")]
+        [InlineData(typeof(res_nombreColumna), "codigoReemplazo", "Código de Reemplazo")]
+        [InlineData(typeof(res_etiquetas_mobile), "confirmaCrearRQ", "¿Confirma la creación del reporte de insumos?")]
+        [InlineData(typeof(res_etiquetas_ort), "agregarOTReporte", "El reporte va dirigido a la <strong>OT</strong>: <strong>{0}</strong> | Sucursal: <strong>{1}</strong>")]
+        [InlineData(typeof(res_etiquetas_mvc), "ots", "Mis OT's")]
+        [InlineData(typeof(res_etiquetas_lic), "tituloModulos", "Módulos")]
+        public void DocumentedText(Type resourceClass, string property, string text)
+        {
+            var value = (string)resourceClass.GetProperty(property).GetValue(null);
+            Assert.Equal(text, value);
+            if (resourceClass == typeof(res_mensajes))
+            {
+                Assert.Equal("El equipo EQ-7 no tiene tarifa", string.Format(value, "EQ-7"));
             }
         }
 
