@@ -19,6 +19,21 @@ namespace Resources.Tests
         [InlineData(typeof(res_etiquetas_ort))]
         [InlineData(typeof(res_etiquetas_mvc))]
         [InlineData(typeof(res_etiquetas_lic))]
+        [InlineData(typeof(res_ayuda))]
+        [InlineData(typeof(res_controles))]
+        [InlineData(typeof(res_etiquetas_alq))]
+        [InlineData(typeof(res_etiquetas_cat))]
+        [InlineData(typeof(res_etiquetas_cnt))]
+        [InlineData(typeof(res_etiquetas_gen))]
+        [InlineData(typeof(res_etiquetas_gui))]
+        [InlineData(typeof(res_reportes))]
+        [InlineData(typeof(res_etiquetas_dis))]
+        [InlineData(typeof(res_etiquetas_gas))]
+        [InlineData(typeof(res_plantillaMail))]
+        [InlineData(typeof(res_etiquetas))]
+        [InlineData(typeof(res_etiquetas_equ))]
+        [InlineData(typeof(res_etiquetas_seg))]
+        [InlineData(typeof(res_etiquetas_ter))]
         public void EveryPropertyOfTheClassReturnsText(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
