@@ -34,6 +34,7 @@ namespace Resources.Tests
         [InlineData(typeof(res_etiquetas_equ))]
         [InlineData(typeof(res_etiquetas_seg))]
         [InlineData(typeof(res_etiquetas_ter))]
+        [InlineData(typeof(res_campoGrilla))]
         public void EveryPropertyOfTheClassReturnsText(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
@@ -55,6 +56,7 @@ namespace Resources.Tests
         [InlineData(typeof(res_etiquetas_ort), "agregarOTReporte", "El reporte va dirigido a la <strong>OT</strong>: <strong>{0}</strong> | Sucursal: <strong>{1}</strong>")]
         [InlineData(typeof(res_etiquetas_mvc), "ots", "Mis OT's")]
         [InlineData(typeof(res_etiquetas_lic), "tituloModulos", "Módulos")]
+        [InlineData(typeof(res_campoGrilla), "gui_funcionalidad_esmenu", "Es Menú")]
         public void DocumentedText(Type resourceClass, string property, string text)
         {
             var value = (string)resourceClass.GetProperty(property).GetValue(null);
