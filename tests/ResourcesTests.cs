@@ -35,6 +35,7 @@ namespace Resources.Tests
         [InlineData(typeof(res_etiquetas_seg))]
         [InlineData(typeof(res_etiquetas_ter))]
         [InlineData(typeof(res_campoGrilla))]
+        [InlineData(typeof(res_metadata))]
         public void EveryPropertyOfTheClassReturnsText(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
@@ -57,6 +58,7 @@ namespace Resources.Tests
         [InlineData(typeof(res_etiquetas_mvc), "ots", "Mis OT's")]
         [InlineData(typeof(res_etiquetas_lic), "tituloModulos", "Módulos")]
         [InlineData(typeof(res_campoGrilla), "gui_funcionalidad_esmenu", "Es Menú")]
+        [InlineData(typeof(res_metadata), "doc_subtipodocumento_ALQsindetalles", "ALQ's sin detalles")]
         public void DocumentedText(Type resourceClass, string property, string text)
         {
             var value = (string)resourceClass.GetProperty(property).GetValue(null);
