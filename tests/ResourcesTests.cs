@@ -36,6 +36,7 @@ namespace Resources.Tests
         [InlineData(typeof(res_etiquetas_ter))]
         [InlineData(typeof(res_campoGrilla))]
         [InlineData(typeof(res_metadata))]
+        [InlineData(typeof(res_campoAyuda))]
         public void EveryPropertyOfTheClassReturnsText(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
@@ -59,6 +60,7 @@ namespace Resources.Tests
         [InlineData(typeof(res_etiquetas_lic), "tituloModulos", "Módulos")]
         [InlineData(typeof(res_campoGrilla), "gui_funcionalidad_esmenu", "Es Menú")]
         [InlineData(typeof(res_metadata), "doc_subtipodocumento_ALQsindetalles", "ALQ's sin detalles")]
+        [InlineData(typeof(res_campoAyuda), "ter_contacto_contacto", "Ingrese el nombre o los nombres y apellidos que tiene el contacto.\n   Se recomienda que ingrese cada nombre con la primera letra en mayúscula y las demás en minuscula")]
         public void DocumentedText(Type resourceClass, string property, string text)
         {
             var value = (string)resourceClass.GetProperty(property).GetValue(null);
